@@ -15,8 +15,9 @@ namespace Redis定阅
                 string jsonmsg = l.Body;
                 // Deserialize throws on malformed JSON and returns null for a JSON null body.
                 CommonEntity.NengHao? kk = JsonSerializer.Deserialize<CommonEntity.NengHao>(jsonmsg);
+                Console.WriteLine(JsonSerializer.Serialize(kk));
             });
-            var _ = CSRedisCacheHelper.redis.Subscribe(power);
+            using var subscription = CSRedisCacheHelper.redis.Subscribe(power);
 
 
 

@@ -1,6 +1,5 @@
 using MessagePack;
 using MongoDB.Bson;
-using System.ComponentModel.DataAnnotations;
 
 namespace CommonEntity
 {

@@ -12,7 +12,7 @@ namespace MessagePack
     /// table below. For any other type it returns null, so it has to be combined with a standard
     /// resolver that can handle strings, DateTime, nullable longs and other primitives.
     /// </summary>
-    internal class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
+    public class GeneratedMessagePackResolver : global::MessagePack.IFormatterResolver
     {
         /// <summary>
         /// There is one shared instance because the constructor is private. Formatters are cached
