@@ -27,7 +27,7 @@ namespace Tests
         }
 
         [Fact]
-        public void NewRecordsRoundTripThroughGeneratedResolverInTheirKeyLayout()
+        public void RecordsRoundTripThroughGeneratedResolverInTheirKeyLayout()
         {
             var log = RoundTrip(new Interface3Log
             {
@@ -38,6 +38,8 @@ namespace Tests
             Assert.Equal("ok", log.ActionData.ResponseData);
             var info = RoundTrip(new OtherServiceInfo { HotelCode = "1085", HostNumber = "011002", Address = "svc", StatusReceiver = 65535, LastUpdateTime = Time });
             Assert.Equal(65535, info.StatusReceiver);
+            var push = RoundTrip(new NewRoomtusPush { code = 1085, hostnumber = "011002", roomNumber = "8102", address = "004001001", valve = 1, createtime = 1765699200 });
+            Assert.Equal(1765699200, push.createtime);
         }
 
         [Fact]

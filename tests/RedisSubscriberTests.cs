@@ -18,7 +18,7 @@ namespace Tests
         }
 
         [Fact]
-        public async Task ProgramPrintsEachPublishedReportAndExitsOnEnter()
+        public async Task ProgramPrintsEachPublishedReportPastAMalformedOneAndExitsOnEnter()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -42,6 +42,7 @@ namespace Tests
                     Assert.True(DateTime.UtcNow < deadline, "the program never subscribed to redis-power");
                     await Task.Delay(200);
                 }
+                client.PublishNoneMessageId("redis-power", "not json");
                 client.PublishNoneMessageId("redis-power",
                     "{\"HotelCode\":1085,\"HostNumber\":\"011002\",\"RoomNumber\":\"8102\",\"NengHaoList\":[" +
                     "{\"address\":\"001\",\"dianya\":220.5,\"nenghao\":1.25},{\"address\":\"002\",\"dianya\":219.8,\"nenghao\":0.75}]}");
@@ -61,6 +62,7 @@ namespace Tests
 
                 program.StandardInput.WriteLine();
                 Assert.True(program.WaitForExit(15000), "the program kept running after Enter");
+                Assert.Equal(0, program.ExitCode);
             }
             finally
             {

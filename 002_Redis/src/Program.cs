@@ -10,7 +10,7 @@ namespace Redis定阅
         {
             Console.WriteLine("Hello, World!");
 
-            (string channel, Action<CSRedis.CSRedisClient.SubscribeMessageEventArgs> handler) power = new("redis-power", async l =>
+            (string channel, Action<CSRedis.CSRedisClient.SubscribeMessageEventArgs> handler) power = new("redis-power", l =>
             {
                 string jsonmsg = l.Body;
                 // Deserialize throws on malformed JSON and returns null for a JSON null body.

@@ -1,5 +1,6 @@
 using MessagePack;
 using MongoDB.Bson;
+using System.ComponentModel.DataAnnotations;
 
 namespace CommonEntity
 {
@@ -589,25 +590,25 @@ namespace CommonEntity
 
         [MessagePack.Key(2)]
         public string roomNumber { get; set; }
-        [Key(3)]
+        [MessagePack.Key(3)]
         public string address { get; set; }
-        [Key(4)]
+        [MessagePack.Key(4)]
         public string name { get; set; }
-        [Key(5)]
+        [MessagePack.Key(5)]
         public int status { get; set; }
-        [Key(6)]
+        [MessagePack.Key(6)]
         public int brightness { get; set; }
-        [Key(7)]
+        [MessagePack.Key(7)]
         public int currentTemp { get; set; }
-        [Key(8)]
+        [MessagePack.Key(8)]
         public int settingTemp { get; set; }
-        [Key(9)]
+        [MessagePack.Key(9)]
         public int fanSpeed { get; set; }
-        [Key(10)]
+        [MessagePack.Key(10)]
         public int mode { get; set; }
-        [Key(11)]
+        [MessagePack.Key(11)]
         public int valve { get; set; }
-        [Key(12)]
+        [MessagePack.Key(12)]
         public long createtime { get; set; }
     }
 
