@@ -10,12 +10,11 @@ namespace Redis定阅
         {
             Console.WriteLine("Hello, World!");
 
-            (string channel, Action<CSRedis.CSRedisClient.SubscribeMessageEventArgs> handler) power = new("redis-power", l =>
+            (string channel, Action<CSRedis.CSRedisClient.SubscribeMessageEventArgs> handler) power = new("redis-power", message =>
             {
-                string jsonmsg = l.Body;
                 // Deserialize throws on malformed JSON and returns null for a JSON null body.
-                CommonEntity.NengHao? kk = JsonSerializer.Deserialize<CommonEntity.NengHao>(jsonmsg);
-                Console.WriteLine(JsonSerializer.Serialize(kk));
+                CommonEntity.NengHao? report = JsonSerializer.Deserialize<CommonEntity.NengHao>(message.Body);
+                Console.WriteLine(JsonSerializer.Serialize(report));
             });
             using var subscription = CSRedisCacheHelper.redis.Subscribe(power);
 
